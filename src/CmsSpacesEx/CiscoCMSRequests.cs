@@ -145,6 +145,8 @@ namespace CmsSpacesEx
                     req_response = null;
                 }
 
+                _HttpWebResponse.Close();
+
                 return res;
             }
             catch (WebException _WebException)
@@ -213,6 +215,8 @@ namespace CmsSpacesEx
 
                     req_response = null;
                 }
+
+                _HttpWebResponse.Close();
 
                 return res;
             }

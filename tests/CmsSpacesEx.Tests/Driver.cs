@@ -39,6 +39,17 @@ namespace CmsSpacesEx.Tests
             return texts;
         }
 
+        /// <summary>
+        /// Selects just the rows of the grid at these indexes.
+        /// </summary>
+        public static void Select(Form form, String grid, params int[] rows)
+        {
+            DataGridView view = (DataGridView)form.Controls[grid];
+            view.ClearSelection();
+            foreach (int row in rows)
+                view.Rows[row].Selected = true;
+        }
+
         public static List<String> Names(Form form, String grid) =>
             ((DataGridView)form.Controls[grid]).Rows.Cast<DataGridViewRow>()
                 .Where(row => !row.IsNewRow)

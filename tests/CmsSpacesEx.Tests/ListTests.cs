@@ -15,14 +15,14 @@ namespace CmsSpacesEx.Tests
             return server;
         }
 
-        static readonly String[] Twelve = Enumerable.Range(1, 12).Select(i => "Room " + i).ToArray();
+        static readonly String[] ThreePages = Enumerable.Range(1, 21).Select(i => "Room " + i).ToArray();
 
         [Theory]
         [InlineData("ipServer", "button1", "dataGridView1")]
         [InlineData("ipServer2", "button2", "dataGridView2")]
         public void GetSpacesListsEveryPage(String ipServer, String button, String grid)
         {
-            using (StandIn server = Holding(12))
+            using (StandIn server = Holding(21))
             using (Form1 form = new Form1())
             {
                 form.Show();
@@ -30,7 +30,7 @@ namespace CmsSpacesEx.Tests
 
                 Assert.Empty(Driver.Click(form, button));
 
-                Assert.Equal(Twelve, Driver.Names(form, grid));
+                Assert.Equal(ThreePages, Driver.Names(form, grid));
             }
         }
 

@@ -14,7 +14,7 @@ namespace CmsSpacesEx.CiscoCMS
     /// </summary>
     class Requests
     {
-        public static bool AcceptAllCertifications(object sender, X509Certificate certification, X509Chain chain, SslPolicyErrors sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
+        public static bool AcceptAllCertifications(object sender, X509Certificate certification, X509Chain chain, SslPolicyErrors sslPolicyErrors) => true;
 
         /// <summary>
         /// Создание визуального пространства
