@@ -21,7 +21,7 @@ namespace CmsSpacesEx
 {
     class CiscoCMSRequests
     {
-        public static bool AcceptAllCertifications(object sender, X509Certificate certification, X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors) { return true; }
+        public static bool AcceptAllCertifications(object sender, X509Certificate certification, X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors) { return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None; }
 
         public List<coSpacesList> GetAllcoSpaces(String URL, String login, String passwd)
         {

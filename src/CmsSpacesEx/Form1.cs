@@ -42,7 +42,7 @@ namespace CmsSpacesEx
             }
         }
 
-        public static bool AcceptAllCertifications(object sender, X509Certificate certification, X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors) { return true; }
+        public static bool AcceptAllCertifications(object sender, X509Certificate certification, X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors) { return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None; }
 
         //Copy selected spaces
         private void buttonCopy_Click(object sender, EventArgs e)

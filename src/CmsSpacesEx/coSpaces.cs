@@ -10,7 +10,7 @@ namespace CmsSpacesEx
     {
         private coSpacesCoSpace[] coSpaceField;
 
-        private byte totalField;
+        private int totalField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("coSpace")]
@@ -28,7 +28,7 @@ namespace CmsSpacesEx
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public byte total
+        public int total
         {
             get
             {

@@ -1,6 +1,7 @@
 // A stand-in for Cisco Meeting Server's coSpaces API: the routes CmsSpacesEx calls, spaces held in memory.
 // Run: dotnet run --project stubs/CmsStub -- <address> [user] [password]
-// It listens with HTTPS on <address>:445 with a self-signed certificate made at start.
+// It listens with HTTPS on <address>:445 with a self-signed certificate made at start,
+// and writes that certificate to <address>.crt in its working folder (stubs/CmsStub with dotnet run), to be trusted.
 using System.Net;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -15,6 +16,7 @@ var authorization = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(use
 using var key = RSA.Create(2048);
 var certificate = new CertificateRequest("CN=" + address, key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1)
     .CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddYears(1));
+File.WriteAllText(address + ".crt", certificate.ExportCertificatePem());
 
 var builder = WebApplication.CreateBuilder();
 builder.WebHost.ConfigureKestrel(kestrel => kestrel.Listen(IPAddress.Parse(address), 445, listen => listen.UseHttps(certificate)));

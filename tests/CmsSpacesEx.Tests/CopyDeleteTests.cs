@@ -72,6 +72,25 @@ namespace CmsSpacesEx.Tests
             }
         }
 
+        [Fact]
+        public void CopyToAnUntrustedDestinationSendsNothing()
+        {
+            using (StandIn source = new StandIn())
+            using (StandIn destination = new StandIn(trusted: false))
+            {
+                source.Add(Space("Room 1", 1));
+
+                using (Form1 form = Connected(source, destination))
+                {
+                    Driver.Select(form, "dataGridView1", 0);
+
+                    Assert.Equal(new[] { "Found 1 spaces! Copy to destination?", "Done !!! Was copied 0 spaces" }, Driver.Click(form, "buttonCopy"));
+
+                    Assert.Empty(destination.Spaces());
+                }
+            }
+        }
+
         [Theory]
         [InlineData("buttonCopy", "dataGridView1")]
         [InlineData("buttonDelete", "dataGridView2")]

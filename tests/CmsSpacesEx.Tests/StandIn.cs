@@ -13,25 +13,33 @@ namespace CmsSpacesEx.Tests
 {
     /// <summary>
     /// Starts the stand-in for Cisco Meeting Server (stubs/CmsStub) on a loopback address of its own, and stops it.
+    /// Unless told otherwise, its certificate is trusted as a real server's is, in Mono's store of this user.
     /// </summary>
     sealed class StandIn : IDisposable
     {
         static int lastAddress = 20;
 
+        // tests/CmsSpacesEx.Tests/bin/<configuration>/net48
+        static readonly DirectoryInfo output = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+
+        static StandIn()
+        {
+            // The user's store is kept under $XDG_CONFIG_HOME/.mono: the tests' own, so that the machine's is not touched
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(output.FullName, "config"));
+        }
+
         readonly Process process;
 
         public String Address { get; } = "127.0.0." + Interlocked.Increment(ref lastAddress);
 
-        public StandIn()
+        public StandIn(bool trusted = true)
         {
-            // tests/CmsSpacesEx.Tests/bin/<configuration>/net48
-            DirectoryInfo output = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             String configuration = output.Parent.Name;
             String root = output.Parent.Parent.Parent.Parent.Parent.FullName;
             String dll = Path.Combine(root, "stubs", "CmsStub", "bin", configuration, "net10.0", "CmsStub.dll");
 
             ManualResetEventSlim listening = new ManualResetEventSlim();
-            process = new Process { StartInfo = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + Address) { UseShellExecute = false, RedirectStandardOutput = true } };
+            process = new Process { StartInfo = new ProcessStartInfo("dotnet", "\"" + dll + "\" " + Address) { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = output.FullName } };
             process.OutputDataReceived += (sender, e) => { if (e.Data != null && e.Data.Contains("Now listening")) listening.Set(); };
             process.Start();
             process.BeginOutputReadLine();
@@ -40,12 +48,28 @@ namespace CmsSpacesEx.Tests
                 Dispose();
                 throw new InvalidOperationException("The stand-in did not start on " + Address);
             }
+            if (trusted)
+                using (Process sync = Process.Start(new ProcessStartInfo("cert-sync", "--quiet --user " + Address + ".crt") { UseShellExecute = false, WorkingDirectory = output.FullName }))
+                    sync.WaitForExit();
+        }
+
+        /// <summary>
+        /// Accepts the stand-in's certificate, trusted or not, on connections of its own that the program does not take over.
+        /// </summary>
+        sealed class SetupClient : WebClient
+        {
+            protected override WebRequest GetWebRequest(Uri address)
+            {
+                HttpWebRequest request = (HttpWebRequest)base.GetWebRequest(address);
+                request.KeepAlive = false;
+                request.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => true;
+                return request;
+            }
         }
 
         WebClient Client()
         {
-            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) => true;
-            WebClient client = new WebClient { Encoding = Encoding.UTF8 };
+            WebClient client = new SetupClient { Encoding = Encoding.UTF8 };
             client.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes("admin:password"));
             return client;
         }

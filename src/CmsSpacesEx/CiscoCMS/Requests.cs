@@ -14,7 +14,7 @@ namespace CmsSpacesEx.CiscoCMS
     /// </summary>
     class Requests
     {
-        public static bool AcceptAllCertifications(object sender, X509Certificate certification, X509Chain chain, SslPolicyErrors sslPolicyErrors) => true;
+        public static bool AcceptAllCertifications(object sender, X509Certificate certification, X509Chain chain, SslPolicyErrors sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
 
         /// <summary>
         /// Создание визуального пространства
@@ -62,7 +62,7 @@ namespace CmsSpacesEx.CiscoCMS
             string encoded = Convert.ToBase64String(Encoding.ASCII.GetBytes($"{login}:{passwd}"));
             request.Headers.Add("Authorization", "Basic " + encoded);
 
-            // Для возможности отправки с любых доменов, а также для отправки запросов
+            // Для проверки сертификата сервера, а также для отправки запросов
             // использующих криптографию (протоколы TLS 1.0 и выше)
             ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(AcceptAllCertifications);
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
