@@ -21,7 +21,7 @@ namespace CmsSpacesEx
 {
     class CiscoCMSRequests
     {
-        public static bool AcceptAllCertifications(object sender, X509Certificate certification, X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors) { return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None; }
+        public static bool AcceptValidCertificates(object sender, X509Certificate certification, X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors) { return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None; }
 
         public List<coSpacesList> GetAllcoSpaces(String URL, String login, String passwd)
         {
@@ -109,7 +109,7 @@ namespace CmsSpacesEx
             string authInfo = Convert.ToBase64String(Encoding.ASCII.GetBytes(login + ":" + passwd));
             _HttpWebRequest.Headers.Add("Authorization", "Basic " + authInfo);
 
-            ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(AcceptAllCertifications);
+            ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(AcceptValidCertificates);
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12 | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls | SecurityProtocolType.Ssl3;
 
             try
@@ -178,7 +178,7 @@ namespace CmsSpacesEx
             string authInfo = Convert.ToBase64String(Encoding.ASCII.GetBytes(login + ":" + passwd));
             _HttpWebRequest.Headers.Add("Authorization", "Basic " + authInfo);
 
-            ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(AcceptAllCertifications);
+            ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(AcceptValidCertificates);
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12 | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls | SecurityProtocolType.Ssl3;
 
             try
@@ -242,7 +242,7 @@ namespace CmsSpacesEx
 
             _HttpWebRequest.Headers.Add("Authorization", "Basic " + authInfo);
 
-            ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(AcceptAllCertifications);
+            ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(AcceptValidCertificates);
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12 | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls | SecurityProtocolType.Ssl3;
 
             try
@@ -294,7 +294,7 @@ namespace CmsSpacesEx
             string authInfo = Convert.ToBase64String(Encoding.ASCII.GetBytes(login + ":" + passwd));
             _HttpWebRequest.Headers.Add("Authorization", "Basic " + authInfo);
 
-            ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(AcceptAllCertifications);
+            ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(AcceptValidCertificates);
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12 | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls | SecurityProtocolType.Ssl3;
 
             _HttpWebRequest.ContentLength = send_req.Length;

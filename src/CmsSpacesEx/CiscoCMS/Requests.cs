@@ -14,7 +14,7 @@ namespace CmsSpacesEx.CiscoCMS
     /// </summary>
     class Requests
     {
-        public static bool AcceptAllCertifications(object sender, X509Certificate certification, X509Chain chain, SslPolicyErrors sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
+        public static bool AcceptValidCertificates(object sender, X509Certificate certification, X509Chain chain, SslPolicyErrors sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
 
         /// <summary>
         /// Создание визуального пространства
@@ -64,7 +64,7 @@ namespace CmsSpacesEx.CiscoCMS
 
             // Для проверки сертификата сервера, а также для отправки запросов
             // использующих криптографию (протоколы TLS 1.0 и выше)
-            ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(AcceptAllCertifications);
+            ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(AcceptValidCertificates);
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 
             request.ContentLength = bytes.Length; ;
