@@ -67,8 +67,7 @@ namespace CmsSpacesEx
 
             foreach (String spaceid in selectid_ids)
             {
-                coSpace detailedSpace = new coSpace();
-                detailedSpace = ciscoCMSrequests.GetcoSpaceDetailed(URL_global, login.Text, passwd.Text, spaceid);
+                coSpace detailedSpace = ciscoCMSrequests.GetcoSpaceDetailed(URL_global, login.Text, passwd.Text, spaceid);
 
                 if (detailedSpace != null)
                     seslectedRecords.Add(detailedSpace);
@@ -81,15 +80,13 @@ namespace CmsSpacesEx
             }
 
             DialogResult dialogResult = MessageBox.Show("Found " + seslectedRecords.Count.ToString() + " spaces! Copy to destination?", "Attention", MessageBoxButtons.YesNo);
-            String URL_local = URL_global2; ;
-            int local_count_of_records = seslectedRecords.Count;
             int total_copied_success = 0;
 
             if (dialogResult == DialogResult.Yes)
             {
                 foreach (coSpace detailedSpace in seslectedRecords)
                 {
-                    if (CiscoCMS.Requests.CiscoCMSCreateSpaceRequest(detailedSpace.name, URL_local, detailedSpace.uri, detailedSpace.passcode, detailedSpace.callId, detailedSpace.defaultLayout, detailedSpace.ownerJid, login2.Text, passwd2.Text))
+                    if (CiscoCMS.Requests.CiscoCMSCreateSpaceRequest(detailedSpace.name, URL_global2, detailedSpace.uri, detailedSpace.passcode, detailedSpace.callId, detailedSpace.defaultLayout, detailedSpace.ownerJid, login2.Text, passwd2.Text))
                         total_copied_success++;
                 }
 
