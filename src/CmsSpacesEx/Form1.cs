@@ -50,41 +50,41 @@ namespace CmsSpacesEx
             DataGridViewSelectedRowCollection SelectedRows = dataGridView1.SelectedRows;
             URL_global2 = "https://" + ipServer2.Text + ":445/api/v1/coSpaces";
 
-            List<String> selectid_ids = new List<String>();
+            List<String> selected_ids = new List<String>();
             CiscoCMSRequests ciscoCMSrequests = new CiscoCMSRequests();
 
             foreach (DataGridViewRow dr in SelectedRows)
                 if (dr.Cells["id"] != null && dr.Cells["id"].Value != null)
-                    selectid_ids.Add(dr.Cells["id"].Value.ToString());
+                    selected_ids.Add(dr.Cells["id"].Value.ToString());
 
-            if (selectid_ids.Count == 0)
+            if (selected_ids.Count == 0)
             {
                 MessageBox.Show("Please, select the items and click the button again!");
                 return;
             }
 
-            List<coSpace> seslectedRecords = new List<coSpace>();
+            List<coSpace> selectedRecords = new List<coSpace>();
 
-            foreach (String spaceid in selectid_ids)
+            foreach (String spaceid in selected_ids)
             {
                 coSpace detailedSpace = ciscoCMSrequests.GetcoSpaceDetailed(URL_global, login.Text, passwd.Text, spaceid);
 
                 if (detailedSpace != null)
-                    seslectedRecords.Add(detailedSpace);
+                    selectedRecords.Add(detailedSpace);
             }
 
-            if (seslectedRecords.Count == 0)
+            if (selectedRecords.Count == 0)
             {
                 MessageBox.Show("Not found detailed records!");
                 return;
             }
 
-            DialogResult dialogResult = MessageBox.Show("Found " + seslectedRecords.Count.ToString() + " spaces! Copy to destination?", "Attention", MessageBoxButtons.YesNo);
+            DialogResult dialogResult = MessageBox.Show("Found " + selectedRecords.Count.ToString() + " spaces! Copy to destination?", "Attention", MessageBoxButtons.YesNo);
             int total_copied_success = 0;
 
             if (dialogResult == DialogResult.Yes)
             {
-                foreach (coSpace detailedSpace in seslectedRecords)
+                foreach (coSpace detailedSpace in selectedRecords)
                 {
                     if (CiscoCMS.Requests.CiscoCMSCreateSpaceRequest(detailedSpace.name, URL_global2, detailedSpace.uri, detailedSpace.passcode, detailedSpace.callId, detailedSpace.defaultLayout, detailedSpace.ownerJid, login2.Text, passwd2.Text))
                         total_copied_success++;
@@ -121,13 +121,13 @@ namespace CmsSpacesEx
 
             DataGridViewSelectedRowCollection SelectedRows = dataGridView2.SelectedRows;
 
-            List<String> selectid_ids = new List<String>();
+            List<String> selected_ids = new List<String>();
 
             foreach (DataGridViewRow dr in SelectedRows)
                 if (dr.Cells["id"] != null && dr.Cells["id"].Value != null)
-                    selectid_ids.Add(dr.Cells["id"].Value.ToString());
+                    selected_ids.Add(dr.Cells["id"].Value.ToString());
 
-            if (selectid_ids.Count == 0)
+            if (selected_ids.Count == 0)
             {
                 MessageBox.Show("Please, select the items and click the button again!");
                 return;
@@ -139,7 +139,7 @@ namespace CmsSpacesEx
 
             if (dialogResult == DialogResult.Yes)
             {
-                foreach(String spaceId in selectid_ids)
+                foreach(String spaceId in selected_ids)
                     //Удаление записей
                     ciscoCMSrequests.CiscoCMSDeleteSpaceOnIdRequest(URL_global2, spaceId, login2.Text, passwd2.Text);
 
