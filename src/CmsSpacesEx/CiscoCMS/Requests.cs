@@ -67,7 +67,7 @@ namespace CmsSpacesEx.CiscoCMS
             ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(AcceptValidCertificates);
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 
-            request.ContentLength = bytes.Length; ;
+            request.ContentLength = bytes.Length;
 
             try
             {
@@ -75,11 +75,11 @@ namespace CmsSpacesEx.CiscoCMS
                 stream.Write(bytes, 0, bytes.Length);
                 stream.Close();
 
-                var httpWebResponce = (HttpWebResponse)request.GetResponse();
+                var httpWebResponse = (HttpWebResponse)request.GetResponse();
 
                 request.ServicePoint.CloseConnectionGroup(request.ConnectionGroupName);
 
-                if (httpWebResponce.StatusCode != HttpStatusCode.OK)
+                if (httpWebResponse.StatusCode != HttpStatusCode.OK)
                 {
                     return false;
                 }
